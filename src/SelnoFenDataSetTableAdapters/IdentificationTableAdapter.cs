@@ -1,0 +1,112 @@
+namespace NordeNo.SelnoFenDataSetTableAdapters
+{
+    using System.ComponentModel;
+    using System.Data;
+    using System.Data.SqlServerCe;
+    using System.Diagnostics;
+
+    /// <summary>
+    /// Reads the Identification table into the data set and writes its changed rows back.
+    /// </summary>
+    [DesignerCategory("code")]
+    public class IdentificationTableAdapter : Component
+    {
+        private SqlCeDataAdapter _adapter;
+
+        private SqlCeConnection _connection;
+
+        private SqlCeTransaction _transaction;
+
+        [DebuggerNonUserCode]
+        internal SqlCeDataAdapter Adapter
+        {
+            get
+            {
+                if (this._adapter == null)
+                {
+                    this.InitAdapter();
+                }
+
+                return this._adapter;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        internal SqlCeConnection Connection
+        {
+            get
+            {
+                if (this._connection == null)
+                {
+                    this._connection = new SqlCeConnection(global::NordeNo.Properties.Settings.Default.SelnoFenConnectionString);
+                }
+
+                return this._connection;
+            }
+
+            set
+            {
+                this._connection = value;
+                this.Adapter.SelectCommand.Connection = value;
+                this.Adapter.InsertCommand.Connection = value;
+                this.Adapter.UpdateCommand.Connection = value;
+                this.Adapter.DeleteCommand.Connection = value;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        internal SqlCeTransaction Transaction
+        {
+            get
+            {
+                return this._transaction;
+            }
+
+            set
+            {
+                this._transaction = value;
+                this.Adapter.SelectCommand.Transaction = value;
+                this.Adapter.InsertCommand.Transaction = value;
+                this.Adapter.UpdateCommand.Transaction = value;
+                this.Adapter.DeleteCommand.Transaction = value;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        public virtual int Fill(SelnoFenDataSet.IdentificationDataTable dataTable)
+        {
+            dataTable.Clear();
+            return this.Adapter.Fill(dataTable);
+        }
+
+        [DebuggerNonUserCode]
+        public virtual int Update(DataRow[] dataRows)
+        {
+            return this.Adapter.Update(dataRows);
+        }
+
+        [DebuggerNonUserCode]
+        private void InitAdapter()
+        {
+            this._adapter = new SqlCeDataAdapter();
+            this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [IdentificationId], [Height], [Weight], [EyeColor], [HairColor], [Photo] FROM [Identification]", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Identification] ([EmployeeId], [Height], [Weight], [EyeColor], [HairColor], [Photo]) VALUES (@EmployeeId, @Height, @Weight, @EyeColor, @HairColor, @Photo)", this.Connection);
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Height", SourceColumn = "Height" });
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Weight", SourceColumn = "Weight" });
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EyeColor", SourceColumn = "EyeColor" });
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@HairColor", SourceColumn = "HairColor" });
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Photo", SourceColumn = "Photo" });
+            this._adapter.UpdateCommand = new SqlCeCommand("UPDATE [Identification] SET [EmployeeId] = @EmployeeId, [Height] = @Height, [Weight] = @Weight, [EyeColor] = @EyeColor, [HairColor] = @HairColor, [Photo] = @Photo WHERE [IdentificationId] = @Original_IdentificationId", this.Connection);
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Height", SourceColumn = "Height" });
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Weight", SourceColumn = "Weight" });
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EyeColor", SourceColumn = "EyeColor" });
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@HairColor", SourceColumn = "HairColor" });
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Photo", SourceColumn = "Photo" });
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Original_IdentificationId", SourceColumn = "IdentificationId", SourceVersion = DataRowVersion.Original });
+            this._adapter.DeleteCommand = new SqlCeCommand("DELETE FROM [Identification] WHERE [IdentificationId] = @Original_IdentificationId", this.Connection);
+            this._adapter.DeleteCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Original_IdentificationId", SourceColumn = "IdentificationId", SourceVersion = DataRowVersion.Original });
+        }
+    }
+}

@@ -1,0 +1,104 @@
+namespace NordeNo.SelnoFenDataSetTableAdapters
+{
+    using System.ComponentModel;
+    using System.Data;
+    using System.Data.SqlServerCe;
+    using System.Diagnostics;
+
+    /// <summary>
+    /// Reads the Salary table into the data set and writes its changed rows back.
+    /// </summary>
+    [DesignerCategory("code")]
+    public class SalaryTableAdapter : Component
+    {
+        private SqlCeDataAdapter _adapter;
+
+        private SqlCeConnection _connection;
+
+        private SqlCeTransaction _transaction;
+
+        [DebuggerNonUserCode]
+        internal SqlCeDataAdapter Adapter
+        {
+            get
+            {
+                if (this._adapter == null)
+                {
+                    this.InitAdapter();
+                }
+
+                return this._adapter;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        internal SqlCeConnection Connection
+        {
+            get
+            {
+                if (this._connection == null)
+                {
+                    this._connection = new SqlCeConnection(global::NordeNo.Properties.Settings.Default.SelnoFenConnectionString);
+                }
+
+                return this._connection;
+            }
+
+            set
+            {
+                this._connection = value;
+                this.Adapter.SelectCommand.Connection = value;
+                this.Adapter.InsertCommand.Connection = value;
+                this.Adapter.UpdateCommand.Connection = value;
+                this.Adapter.DeleteCommand.Connection = value;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        internal SqlCeTransaction Transaction
+        {
+            get
+            {
+                return this._transaction;
+            }
+
+            set
+            {
+                this._transaction = value;
+                this.Adapter.SelectCommand.Transaction = value;
+                this.Adapter.InsertCommand.Transaction = value;
+                this.Adapter.UpdateCommand.Transaction = value;
+                this.Adapter.DeleteCommand.Transaction = value;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        public virtual int Fill(SelnoFenDataSet.SalaryDataTable dataTable)
+        {
+            dataTable.Clear();
+            return this.Adapter.Fill(dataTable);
+        }
+
+        [DebuggerNonUserCode]
+        public virtual int Update(DataRow[] dataRows)
+        {
+            return this.Adapter.Update(dataRows);
+        }
+
+        [DebuggerNonUserCode]
+        private void InitAdapter()
+        {
+            this._adapter = new SqlCeDataAdapter();
+            this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [SalaryId], [Note] FROM [Salary]", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Salary] ([EmployeeId], [Note]) VALUES (@EmployeeId, @Note)", this.Connection);
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Note", SourceColumn = "Note" });
+            this._adapter.UpdateCommand = new SqlCeCommand("UPDATE [Salary] SET [EmployeeId] = @EmployeeId, [Note] = @Note WHERE [SalaryId] = @Original_SalaryId", this.Connection);
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Note", SourceColumn = "Note" });
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Original_SalaryId", SourceColumn = "SalaryId", SourceVersion = DataRowVersion.Original });
+            this._adapter.DeleteCommand = new SqlCeCommand("DELETE FROM [Salary] WHERE [SalaryId] = @Original_SalaryId", this.Connection);
+            this._adapter.DeleteCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Original_SalaryId", SourceColumn = "SalaryId", SourceVersion = DataRowVersion.Original });
+        }
+    }
+}
