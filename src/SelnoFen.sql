@@ -193,7 +193,7 @@ CREATE TABLE [Identification] (
     [Weight] nvarchar(50),
     [EyeColor] nvarchar(50),
     [HairColor] nvarchar(50),
-    [Photo] image
+    [Photo] blob
 );
 
 CREATE TABLE [Leave] (

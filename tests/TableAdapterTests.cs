@@ -14,6 +14,7 @@ namespace NordeNo.Tests
             Database database = new Database();
             database.Execute("INSERT INTO [Employment] ([EmployeeId], [EmployerName], [StartDate], [Salary]) VALUES (@p0, @p1, @p2, @p3)", 7, "Acme", new DateTime(2020, 3, 1), 52000.50m);
             database.Execute("INSERT INTO [Leave] ([EmployeeId], [Approved], [Paid], [Hours]) VALUES (@p0, @p1, @p2, @p3)", 7, true, false, 16);
+            database.Execute("INSERT INTO [Identification] ([EmployeeId], [Height]) VALUES (@p0, @p1)", 6, "180 cm");
             database.Execute("INSERT INTO [Identification] ([EmployeeId], [Photo]) VALUES (@p0, @p1)", 7, new byte[] { 1, 2, 3 });
             SelnoFenDataSet dataSet = new SelnoFenDataSet();
             EmploymentTableAdapter adapter = new EmploymentTableAdapter();
@@ -21,7 +22,7 @@ namespace NordeNo.Tests
             Assert.Equal(1, adapter.Fill(dataSet.Employment));
             Assert.Equal(1, adapter.Fill(dataSet.Employment));
             Assert.Equal(1, new LeaveTableAdapter().Fill(dataSet.Leave));
-            Assert.Equal(1, new IdentificationTableAdapter().Fill(dataSet.Identification));
+            Assert.Equal(2, new IdentificationTableAdapter().Fill(dataSet.Identification));
 
             SelnoFenDataSet.EmploymentRow employment = (SelnoFenDataSet.EmploymentRow)Assert.Single(dataSet.Employment.Rows);
             Assert.Equal(1, employment.EmploymentId);
@@ -34,7 +35,8 @@ namespace NordeNo.Tests
             Assert.True(leave.Approved);
             Assert.False(leave.Paid);
             Assert.Equal(16, leave.Hours);
-            Assert.Equal(new byte[] { 1, 2, 3 }, ((SelnoFenDataSet.IdentificationRow)dataSet.Identification.Rows[0]).Photo);
+            Assert.True(((SelnoFenDataSet.IdentificationRow)dataSet.Identification.Rows[0]).IsPhotoNull());
+            Assert.Equal(new byte[] { 1, 2, 3 }, ((SelnoFenDataSet.IdentificationRow)dataSet.Identification.Rows[1]).Photo);
         }
 
         [Theory]
