@@ -175,6 +175,47 @@ namespace NordeNo {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            SelnoFenDataSet cln = ((SelnoFenDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableBenefits = ((BenefitsDataTable)(base.Tables["Benefits"]));
+            this.tableBenefits.InitVars();
+            this.tableCertification = ((CertificationDataTable)(base.Tables["Certification"]));
+            this.tableCertification.InitVars();
+            this.tableCompany = ((CompanyDataTable)(base.Tables["Company"]));
+            this.tableCompany.InitVars();
+            this.tableDependents = ((DependentsDataTable)(base.Tables["Dependents"]));
+            this.tableDependents.InitVars();
+            this.tableEducation = ((EducationDataTable)(base.Tables["Education"]));
+            this.tableEmergencyContacts = ((EmergencyContactsDataTable)(base.Tables["EmergencyContacts"]));
+            this.tableEmployee = ((EmployeeDataTable)(base.Tables["Employee"]));
+            this.tableEmployee.InitVars();
+            this.tableEmployeeAsset = ((EmployeeAssetDataTable)(base.Tables["EmployeeAsset"]));
+            this.tableEmployeeAsset.InitVars();
+            this.tableEmployeeJob = ((EmployeeJobDataTable)(base.Tables["EmployeeJob"]));
+            this.tableEmployeeJob.InitVars();
+            this.tableEmployment = ((EmploymentDataTable)(base.Tables["Employment"]));
+            this.tableEmployment.InitVars();
+            this.tableIdentification = ((IdentificationDataTable)(base.Tables["Identification"]));
+            this.tableIdentification.InitVars();
+            this.tableLeave = ((LeaveDataTable)(base.Tables["Leave"]));
+            this.tableLeave.InitVars();
+            this.tableLists = ((ListsDataTable)(base.Tables["Lists"]));
+            this.tableLists.InitVars();
+            this.tablePerformanceReview = ((PerformanceReviewDataTable)(base.Tables["PerformanceReview"]));
+            this.tablePerformanceReview.InitVars();
+            this.tableSalary = ((SalaryDataTable)(base.Tables["Salary"]));
+            this.tableSkill = ((SkillDataTable)(base.Tables["Skill"]));
+            this.tableSpecialNotes = ((SpecialNotesDataTable)(base.Tables["SpecialNotes"]));
+            this.tableTraining = ((TrainingDataTable)(base.Tables["Training"]));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "SelnoFenDataSet";
             this.tableBenefits = new BenefitsDataTable();
@@ -1194,6 +1235,30 @@ namespace NordeNo {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                BenefitsDataTable cln = ((BenefitsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnBenefitId = base.Columns["BenefitId"];
+                this.columnBenefitsType = base.Columns["BenefitsType"];
+                this.columnEligibilityDate = base.Columns["EligibilityDate"];
+                this.columnEnrolledDate = base.Columns["EnrolledDate"];
+                this.columnCoverage = base.Columns["Coverage"];
+                this.columnProvider = base.Columns["Provider"];
+                this.columnBenefitPlan = base.Columns["BenefitPlan"];
+                this.columnEmployerContribution = base.Columns["EmployerContribution"];
+                this.columnEmployeeContribution = base.Columns["EmployeeContribution"];
+                this.columnBenefitEndDate = base.Columns["BenefitEndDate"];
+                this.columnReasonForEnding = base.Columns["ReasonForEnding"];
+                this.columnNote = base.Columns["Note"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmployeeId);
@@ -1335,6 +1400,27 @@ namespace NordeNo {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CertificationDataTable cln = ((CertificationDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnCertificationId = base.Columns["CertificationId"];
+                this.columnCertificationName = base.Columns["CertificationName"];
+                this.columnDateCertified = base.Columns["DateCertified"];
+                this.columnValidUntilDate = base.Columns["ValidUntilDate"];
+                this.columnCertifiedBy = base.Columns["CertifiedBy"];
+                this.columnNextRenewalDate = base.Columns["NextRenewalDate"];
+                this.columnCost = base.Columns["Cost"];
+                this.columnLocation = base.Columns["Location"];
+                this.columnNote = base.Columns["Note"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmployeeId);
@@ -1459,6 +1545,26 @@ namespace NordeNo {
                 get {
                     return this.columnEmail;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CompanyDataTable cln = ((CompanyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCompanyId = base.Columns["CompanyId"];
+                this.columnCompanyName = base.Columns["CompanyName"];
+                this.columnAddress1 = base.Columns["Address1"];
+                this.columnAddress2 = base.Columns["Address2"];
+                this.columnCity = base.Columns["City"];
+                this.columnState = base.Columns["State"];
+                this.columnZip = base.Columns["Zip"];
+                this.columnPhone = base.Columns["Phone"];
+                this.columnEmail = base.Columns["Email"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1632,6 +1738,32 @@ namespace NordeNo {
                 get {
                     return this.columnNote;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DependentsDataTable cln = ((DependentsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnDependentId = base.Columns["DependentId"];
+                this.columnSSN = base.Columns["SSN"];
+                this.columnFirstName = base.Columns["FirstName"];
+                this.columnMiddleName = base.Columns["MiddleName"];
+                this.columnLastName = base.Columns["LastName"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnCity = base.Columns["City"];
+                this.columnStateCode = base.Columns["StateCode"];
+                this.columnZip = base.Columns["Zip"];
+                this.columnCountry = base.Columns["Country"];
+                this.columnGender = base.Columns["Gender"];
+                this.columnRelationshipCode = base.Columns["RelationshipCode"];
+                this.columnBirthDate = base.Columns["BirthDate"];
+                this.columnNote = base.Columns["Note"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1860,6 +1992,26 @@ namespace NordeNo {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                EmployeeAssetDataTable cln = ((EmployeeAssetDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnEmployeeAssetId = base.Columns["EmployeeAssetId"];
+                this.columnAssignedDate = base.Columns["AssignedDate"];
+                this.columnAsset = base.Columns["Asset"];
+                this.columnAssetNumber = base.Columns["AssetNumber"];
+                this.columnAssetModel = base.Columns["AssetModel"];
+                this.columnSerialNumber = base.Columns["SerialNumber"];
+                this.columnReturnDate = base.Columns["ReturnDate"];
+                this.columnNotes = base.Columns["Notes"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmployeeId);
@@ -2001,6 +2153,28 @@ namespace NordeNo {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                EmployeeJobDataTable cln = ((EmployeeJobDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnEmployeeJobId = base.Columns["EmployeeJobId"];
+                this.columnEmploymentType = base.Columns["EmploymentType"];
+                this.columnJobTitle = base.Columns["JobTitle"];
+                this.columnDepartment = base.Columns["Department"];
+                this.columnDivision = base.Columns["Division"];
+                this.columnManager = base.Columns["Manager"];
+                this.columnStartDate = base.Columns["StartDate"];
+                this.columnEndDate = base.Columns["EndDate"];
+                this.columnLocation = base.Columns["Location"];
+                this.columnNote = base.Columns["Note"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmployeeId);
@@ -2122,6 +2296,25 @@ namespace NordeNo {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                EmploymentDataTable cln = ((EmploymentDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnEmploymentId = base.Columns["EmploymentId"];
+                this.columnEmployerName = base.Columns["EmployerName"];
+                this.columnStartDate = base.Columns["StartDate"];
+                this.columnEndDate = base.Columns["EndDate"];
+                this.columnJobTitle = base.Columns["JobTitle"];
+                this.columnSalary = base.Columns["Salary"];
+                this.columnNote = base.Columns["Note"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmployeeId);
@@ -2226,6 +2419,24 @@ namespace NordeNo {
                 get {
                     return this.columnPhoto;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                IdentificationDataTable cln = ((IdentificationDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnIdentificationId = base.Columns["IdentificationId"];
+                this.columnHeight = base.Columns["Height"];
+                this.columnWeight = base.Columns["Weight"];
+                this.columnEyeColor = base.Columns["EyeColor"];
+                this.columnHairColor = base.Columns["HairColor"];
+                this.columnPhoto = base.Columns["Photo"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2350,6 +2561,26 @@ namespace NordeNo {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LeaveDataTable cln = ((LeaveDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnLeaveId = base.Columns["LeaveId"];
+                this.columnLeaveType = base.Columns["LeaveType"];
+                this.columnStartDate = base.Columns["StartDate"];
+                this.columnEndDate = base.Columns["EndDate"];
+                this.columnApproved = base.Columns["Approved"];
+                this.columnPaid = base.Columns["Paid"];
+                this.columnNote = base.Columns["Note"];
+                this.columnHours = base.Columns["Hours"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEmployeeId);
@@ -2432,6 +2663,21 @@ namespace NordeNo {
                 get {
                     return this.columnOrderBy;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ListsDataTable cln = ((ListsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnListId = base.Columns["ListId"];
+                this.columnListType = base.Columns["ListType"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnOrderBy = base.Columns["OrderBy"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2571,6 +2817,29 @@ namespace NordeNo {
                 get {
                     return this.columnVerifierComments;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PerformanceReviewDataTable cln = ((PerformanceReviewDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEmployeeId = base.Columns["EmployeeId"];
+                this.columnPerformanceReviewId = base.Columns["PerformanceReviewId"];
+                this.columnReviewDate = base.Columns["ReviewDate"];
+                this.columnReviewType = base.Columns["ReviewType"];
+                this.columnRating = base.Columns["Rating"];
+                this.columnScore = base.Columns["Score"];
+                this.columnReviewedBy = base.Columns["ReviewedBy"];
+                this.columnVerifiedBy = base.Columns["VerifiedBy"];
+                this.columnGoalsExpectations = base.Columns["GoalsExpectations"];
+                this.columnAccomplishments = base.Columns["Accomplishments"];
+                this.columnReviewerComments = base.Columns["ReviewerComments"];
+                this.columnVerifierComments = base.Columns["VerifierComments"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -81,7 +81,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void ClonedEmployeeTableHasWorkingTypedColumnsAndRows()
+        public void ClonedTablesAndDataSetsHaveWorkingTypedColumnsAndRows()
         {
             SelnoFenDataSet.EmployeeDataTable clone = (SelnoFenDataSet.EmployeeDataTable)new SelnoFenDataSet().Employee.Clone();
             SelnoFenDataSet.EmployeeRow row = clone.NewEmployeeRow();
@@ -93,6 +93,17 @@ namespace NordeNo.Tests
             row.SetSmokerNull();
             Assert.True(row.IsSmokerNull());
             Assert.Same(row, clone.FindByEmployeeId(-1));
+
+            SelnoFenDataSet dataSet = new SelnoFenDataSet();
+            dataSet.Employee.AddEmployeeRow(dataSet.Employee.NewEmployeeRow());
+            SelnoFenDataSet.LeaveRow leave = (SelnoFenDataSet.LeaveRow)dataSet.Leave.NewRow();
+            leave.LeaveType = "Sick";
+            dataSet.Leave.Rows.Add(leave);
+            SelnoFenDataSet changes = (SelnoFenDataSet)dataSet.GetChanges();
+            Assert.Same(changes.Tables["Leave"], changes.Leave);
+            Assert.Equal("Sick", ((SelnoFenDataSet.LeaveRow)changes.Leave.Rows[0]).LeaveType);
+            Assert.True(changes.Employee[0].IsSmokerNull());
+            Assert.Equal("Sick", ((SelnoFenDataSet.LeaveRow)dataSet.Leave.Copy().Rows[0]).LeaveType);
         }
     }
 }

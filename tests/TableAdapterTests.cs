@@ -69,6 +69,11 @@ namespace NordeNo.Tests
             Assert.Equal(0L, database.Execute("SELECT COUNT(*) FROM [Employee] WHERE [FirstName] = @p0", "Grace"));
             Assert.Equal(1L, database.Execute("SELECT COUNT(*) FROM [Employee] WHERE [FirstName] = @p0", "Alan"));
             Assert.Equal("Sick", database.Execute("SELECT [LeaveType] FROM [Leave] WHERE [EmployeeId] = @p0", 1));
+            Assert.Equal(3, alan["EmployeeId"]);
+            Assert.Equal(1, leave.LeaveId);
+            alan["LastName"] = "Turing";
+            Assert.Equal(1, manager.UpdateAll(dataSet));
+            Assert.Equal("Turing", database.Execute("SELECT [LastName] FROM [Employee] WHERE [EmployeeId] = @p0", 3));
             Assert.True(manager.EmployeeTableAdapter.Adapter.AcceptChangesDuringUpdate);
             Assert.Null(manager.EmployeeTableAdapter.Transaction);
         }

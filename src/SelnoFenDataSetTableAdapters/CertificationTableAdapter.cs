@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [CertificationId], [CertificationName], [DateCertified], [ValidUntilDate], [CertifiedBy], [NextRenewalDate], [Cost], [Location], [Note] FROM [Certification]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Certification] ([EmployeeId], [CertificationName], [DateCertified], [ValidUntilDate], [CertifiedBy], [NextRenewalDate], [Cost], [Location], [Note]) VALUES (@EmployeeId, @CertificationName, @DateCertified, @ValidUntilDate, @CertifiedBy, @NextRenewalDate, @Cost, @Location, @Note)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Certification] ([EmployeeId], [CertificationName], [DateCertified], [ValidUntilDate], [CertifiedBy], [NextRenewalDate], [Cost], [Location], [Note]) VALUES (@EmployeeId, @CertificationName, @DateCertified, @ValidUntilDate, @CertifiedBy, @NextRenewalDate, @Cost, @Location, @Note); SELECT last_insert_rowid() AS [CertificationId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@CertificationName", SourceColumn = "CertificationName" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@DateCertified", SourceColumn = "DateCertified" });

@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [CompanyId], [CompanyName], [Address1], [Address2], [City], [State], [Zip], [Phone], [Email] FROM [Company]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Company] ([CompanyName], [Address1], [Address2], [City], [State], [Zip], [Phone], [Email]) VALUES (@CompanyName, @Address1, @Address2, @City, @State, @Zip, @Phone, @Email)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Company] ([CompanyName], [Address1], [Address2], [City], [State], [Zip], [Phone], [Email]) VALUES (@CompanyName, @Address1, @Address2, @City, @State, @Zip, @Phone, @Email); SELECT last_insert_rowid() AS [CompanyId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@CompanyName", SourceColumn = "CompanyName" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Address1", SourceColumn = "Address1" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Address2", SourceColumn = "Address2" });

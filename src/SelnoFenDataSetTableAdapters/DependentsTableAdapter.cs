@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [DependentId], [SSN], [FirstName], [MiddleName], [LastName], [Address], [City], [StateCode], [Zip], [Country], [Gender], [RelationshipCode], [BirthDate], [Note] FROM [Dependents]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Dependents] ([EmployeeId], [SSN], [FirstName], [MiddleName], [LastName], [Address], [City], [StateCode], [Zip], [Country], [Gender], [RelationshipCode], [BirthDate], [Note]) VALUES (@EmployeeId, @SSN, @FirstName, @MiddleName, @LastName, @Address, @City, @StateCode, @Zip, @Country, @Gender, @RelationshipCode, @BirthDate, @Note)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Dependents] ([EmployeeId], [SSN], [FirstName], [MiddleName], [LastName], [Address], [City], [StateCode], [Zip], [Country], [Gender], [RelationshipCode], [BirthDate], [Note]) VALUES (@EmployeeId, @SSN, @FirstName, @MiddleName, @LastName, @Address, @City, @StateCode, @Zip, @Country, @Gender, @RelationshipCode, @BirthDate, @Note); SELECT last_insert_rowid() AS [DependentId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@SSN", SourceColumn = "SSN" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@FirstName", SourceColumn = "FirstName" });

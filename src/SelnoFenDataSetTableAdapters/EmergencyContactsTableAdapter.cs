@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [EmergencyContactId], [Note] FROM [EmergencyContacts]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [EmergencyContacts] ([EmployeeId], [Note]) VALUES (@EmployeeId, @Note)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [EmergencyContacts] ([EmployeeId], [Note]) VALUES (@EmployeeId, @Note); SELECT last_insert_rowid() AS [EmergencyContactId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Note", SourceColumn = "Note" });
             this._adapter.UpdateCommand = new SqlCeCommand("UPDATE [EmergencyContacts] SET [EmployeeId] = @EmployeeId, [Note] = @Note WHERE [EmergencyContactId] = @Original_EmergencyContactId", this.Connection);

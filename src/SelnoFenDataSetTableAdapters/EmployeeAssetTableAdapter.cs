@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [EmployeeAssetId], [AssignedDate], [Asset], [AssetNumber], [AssetModel], [SerialNumber], [ReturnDate], [Notes] FROM [EmployeeAsset]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [EmployeeAsset] ([EmployeeId], [AssignedDate], [Asset], [AssetNumber], [AssetModel], [SerialNumber], [ReturnDate], [Notes]) VALUES (@EmployeeId, @AssignedDate, @Asset, @AssetNumber, @AssetModel, @SerialNumber, @ReturnDate, @Notes)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [EmployeeAsset] ([EmployeeId], [AssignedDate], [Asset], [AssetNumber], [AssetModel], [SerialNumber], [ReturnDate], [Notes]) VALUES (@EmployeeId, @AssignedDate, @Asset, @AssetNumber, @AssetModel, @SerialNumber, @ReturnDate, @Notes); SELECT last_insert_rowid() AS [EmployeeAssetId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@AssignedDate", SourceColumn = "AssignedDate" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Asset", SourceColumn = "Asset" });

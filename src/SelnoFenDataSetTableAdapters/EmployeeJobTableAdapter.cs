@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [EmployeeJobId], [EmploymentType], [JobTitle], [Department], [Division], [Manager], [StartDate], [EndDate], [Location], [Note] FROM [EmployeeJob]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [EmployeeJob] ([EmployeeId], [EmploymentType], [JobTitle], [Department], [Division], [Manager], [StartDate], [EndDate], [Location], [Note]) VALUES (@EmployeeId, @EmploymentType, @JobTitle, @Department, @Division, @Manager, @StartDate, @EndDate, @Location, @Note)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [EmployeeJob] ([EmployeeId], [EmploymentType], [JobTitle], [Department], [Division], [Manager], [StartDate], [EndDate], [Location], [Note]) VALUES (@EmployeeId, @EmploymentType, @JobTitle, @Department, @Division, @Manager, @StartDate, @EndDate, @Location, @Note); SELECT last_insert_rowid() AS [EmployeeJobId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmploymentType", SourceColumn = "EmploymentType" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@JobTitle", SourceColumn = "JobTitle" });

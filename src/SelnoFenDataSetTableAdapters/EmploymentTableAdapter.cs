@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [EmploymentId], [EmployerName], [StartDate], [EndDate], [JobTitle], [Salary], [Note] FROM [Employment]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Employment] ([EmployeeId], [EmployerName], [StartDate], [EndDate], [JobTitle], [Salary], [Note]) VALUES (@EmployeeId, @EmployerName, @StartDate, @EndDate, @JobTitle, @Salary, @Note)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Employment] ([EmployeeId], [EmployerName], [StartDate], [EndDate], [JobTitle], [Salary], [Note]) VALUES (@EmployeeId, @EmployerName, @StartDate, @EndDate, @JobTitle, @Salary, @Note); SELECT last_insert_rowid() AS [EmploymentId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployerName", SourceColumn = "EmployerName" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@StartDate", SourceColumn = "StartDate" });

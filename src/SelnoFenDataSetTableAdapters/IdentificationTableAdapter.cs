@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [IdentificationId], [Height], [Weight], [EyeColor], [HairColor], [Photo] FROM [Identification]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Identification] ([EmployeeId], [Height], [Weight], [EyeColor], [HairColor], [Photo]) VALUES (@EmployeeId, @Height, @Weight, @EyeColor, @HairColor, @Photo)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Identification] ([EmployeeId], [Height], [Weight], [EyeColor], [HairColor], [Photo]) VALUES (@EmployeeId, @Height, @Weight, @EyeColor, @HairColor, @Photo); SELECT last_insert_rowid() AS [IdentificationId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Height", SourceColumn = "Height" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Weight", SourceColumn = "Weight" });

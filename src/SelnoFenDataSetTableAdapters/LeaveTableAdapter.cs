@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [LeaveId], [LeaveType], [StartDate], [EndDate], [Approved], [Paid], [Note], [Hours] FROM [Leave]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Leave] ([EmployeeId], [LeaveType], [StartDate], [EndDate], [Approved], [Paid], [Note], [Hours]) VALUES (@EmployeeId, @LeaveType, @StartDate, @EndDate, @Approved, @Paid, @Note, @Hours)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Leave] ([EmployeeId], [LeaveType], [StartDate], [EndDate], [Approved], [Paid], [Note], [Hours]) VALUES (@EmployeeId, @LeaveType, @StartDate, @EndDate, @Approved, @Paid, @Note, @Hours); SELECT last_insert_rowid() AS [LeaveId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@LeaveType", SourceColumn = "LeaveType" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@StartDate", SourceColumn = "StartDate" });

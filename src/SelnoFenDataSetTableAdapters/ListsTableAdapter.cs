@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [ListId], [ListType], [Description], [OrderBy] FROM [Lists]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Lists] ([ListType], [Description], [OrderBy]) VALUES (@ListType, @Description, @OrderBy)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Lists] ([ListType], [Description], [OrderBy]) VALUES (@ListType, @Description, @OrderBy); SELECT last_insert_rowid() AS [ListId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@ListType", SourceColumn = "ListType" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Description", SourceColumn = "Description" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@OrderBy", SourceColumn = "OrderBy" });

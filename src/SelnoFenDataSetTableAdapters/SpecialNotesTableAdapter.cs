@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [SpecialNoteId], [Note] FROM [SpecialNotes]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [SpecialNotes] ([EmployeeId], [Note]) VALUES (@EmployeeId, @Note)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [SpecialNotes] ([EmployeeId], [Note]) VALUES (@EmployeeId, @Note); SELECT last_insert_rowid() AS [SpecialNoteId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Note", SourceColumn = "Note" });
             this._adapter.UpdateCommand = new SqlCeCommand("UPDATE [SpecialNotes] SET [EmployeeId] = @EmployeeId, [Note] = @Note WHERE [SpecialNoteId] = @Original_SpecialNoteId", this.Connection);

@@ -90,7 +90,7 @@ namespace NordeNo.SelnoFenDataSetTableAdapters
         {
             this._adapter = new SqlCeDataAdapter();
             this._adapter.SelectCommand = new SqlCeCommand("SELECT [EmployeeId], [TrainingId], [Note] FROM [Training]", this.Connection);
-            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Training] ([EmployeeId], [Note]) VALUES (@EmployeeId, @Note)", this.Connection);
+            this._adapter.InsertCommand = new SqlCeCommand("INSERT INTO [Training] ([EmployeeId], [Note]) VALUES (@EmployeeId, @Note); SELECT last_insert_rowid() AS [TrainingId]", this.Connection);
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@EmployeeId", SourceColumn = "EmployeeId" });
             this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Note", SourceColumn = "Note" });
             this._adapter.UpdateCommand = new SqlCeCommand("UPDATE [Training] SET [EmployeeId] = @EmployeeId, [Note] = @Note WHERE [TrainingId] = @Original_TrainingId", this.Connection);

@@ -20,6 +20,10 @@ namespace System.Data.SqlServerCe
         {
             this.CommandText = commandText;
             this.Connection = connection;
+
+            // As with other ADO.NET commands, a record that the command returns refreshes the row
+            // that a data adapter writes: so an insert reads back the key that the database gave.
+            this.UpdatedRowSource = UpdateRowSource.Both;
         }
 
         public override string CommandText
