@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlServerCe;
+using System.Globalization;
 using NordeNo.SelnoFenDataSetTableAdapters;
 using Xunit;
 
@@ -31,6 +32,19 @@ namespace NordeNo.Tests
             Assert.Equal(new DateTime(2020, 3, 1), employment.StartDate);
             Assert.Equal(52000.50m, employment.Salary);
             Assert.True(employment.IsEndDateNull());
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            try
+            {
+                SelnoFenDataSet thai = new SelnoFenDataSet();
+                adapter.Fill(thai.Employment);
+                Assert.Equal(new DateTime(2020, 3, 1), ((SelnoFenDataSet.EmploymentRow)thai.Employment.Rows[0]).StartDate);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+
             SelnoFenDataSet.LeaveRow leave = (SelnoFenDataSet.LeaveRow)dataSet.Leave.Rows[0];
             Assert.True(leave.Approved);
             Assert.False(leave.Paid);
