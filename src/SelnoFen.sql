@@ -2,7 +2,7 @@
 
 CREATE TABLE [Benefits] (
     [EmployeeId] int,
-    [BenefitId] INTEGER PRIMARY KEY,
+    [BenefitId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [BenefitsType] nvarchar(50),
     [EligibilityDate] datetime,
     [EnrolledDate] datetime,
@@ -18,7 +18,7 @@ CREATE TABLE [Benefits] (
 
 CREATE TABLE [Certification] (
     [EmployeeId] int,
-    [CertificationId] INTEGER PRIMARY KEY,
+    [CertificationId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [CertificationName] nvarchar(50),
     [DateCertified] datetime,
     [ValidUntilDate] datetime,
@@ -30,7 +30,7 @@ CREATE TABLE [Certification] (
 );
 
 CREATE TABLE [Company] (
-    [CompanyId] INTEGER PRIMARY KEY,
+    [CompanyId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [CompanyName] nvarchar(50),
     [Address1] nvarchar(50),
     [Address2] nvarchar(50),
@@ -43,7 +43,7 @@ CREATE TABLE [Company] (
 
 CREATE TABLE [Dependents] (
     [EmployeeId] int,
-    [DependentId] INTEGER PRIMARY KEY,
+    [DependentId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [SSN] nvarchar(50),
     [FirstName] nvarchar(50),
     [MiddleName] nvarchar(50),
@@ -61,18 +61,18 @@ CREATE TABLE [Dependents] (
 
 CREATE TABLE [Education] (
     [EmployeeId] int,
-    [EducationId] INTEGER PRIMARY KEY,
+    [EducationId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [Note] ntext
 );
 
 CREATE TABLE [EmergencyContacts] (
     [EmployeeId] int,
-    [EmergencyContactId] INTEGER PRIMARY KEY,
+    [EmergencyContactId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [Note] ntext
 );
 
 CREATE TABLE [Employee] (
-    [EmployeeId] INTEGER PRIMARY KEY,
+    [EmployeeId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [EmployeeNumber] nvarchar(20),
     [Title] nvarchar(20),
     [FirstName] nvarchar(50),
@@ -151,7 +151,7 @@ CREATE TABLE [Employee] (
 
 CREATE TABLE [EmployeeAsset] (
     [EmployeeId] int,
-    [EmployeeAssetId] INTEGER PRIMARY KEY,
+    [EmployeeAssetId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [AssignedDate] datetime,
     [Asset] nvarchar(50),
     [AssetNumber] nvarchar(50),
@@ -163,7 +163,7 @@ CREATE TABLE [EmployeeAsset] (
 
 CREATE TABLE [EmployeeJob] (
     [EmployeeId] int,
-    [EmployeeJobId] INTEGER PRIMARY KEY,
+    [EmployeeJobId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [EmploymentType] nvarchar(50),
     [JobTitle] nvarchar(50),
     [Department] nvarchar(50),
@@ -177,7 +177,7 @@ CREATE TABLE [EmployeeJob] (
 
 CREATE TABLE [Employment] (
     [EmployeeId] int,
-    [EmploymentId] INTEGER PRIMARY KEY,
+    [EmploymentId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [EmployerName] nvarchar(50),
     [StartDate] datetime,
     [EndDate] datetime,
@@ -188,7 +188,7 @@ CREATE TABLE [Employment] (
 
 CREATE TABLE [Identification] (
     [EmployeeId] int,
-    [IdentificationId] INTEGER PRIMARY KEY,
+    [IdentificationId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [Height] nvarchar(50),
     [Weight] nvarchar(50),
     [EyeColor] nvarchar(50),
@@ -198,7 +198,7 @@ CREATE TABLE [Identification] (
 
 CREATE TABLE [Leave] (
     [EmployeeId] int,
-    [LeaveId] INTEGER PRIMARY KEY,
+    [LeaveId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [LeaveType] nvarchar(50),
     [StartDate] datetime,
     [EndDate] datetime,
@@ -209,7 +209,7 @@ CREATE TABLE [Leave] (
 );
 
 CREATE TABLE [Lists] (
-    [ListId] INTEGER PRIMARY KEY,
+    [ListId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [ListType] nvarchar(50),
     [Description] nvarchar(50),
     [OrderBy] smallint
@@ -217,7 +217,7 @@ CREATE TABLE [Lists] (
 
 CREATE TABLE [PerformanceReview] (
     [EmployeeId] int,
-    [PerformanceReviewId] INTEGER PRIMARY KEY,
+    [PerformanceReviewId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [ReviewDate] datetime,
     [ReviewType] nvarchar(50),
     [Rating] nvarchar(50),
@@ -232,24 +232,24 @@ CREATE TABLE [PerformanceReview] (
 
 CREATE TABLE [Salary] (
     [EmployeeId] int,
-    [SalaryId] INTEGER PRIMARY KEY,
+    [SalaryId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [Note] ntext
 );
 
 CREATE TABLE [Skill] (
     [EmployeeId] int,
-    [SkillId] INTEGER PRIMARY KEY,
+    [SkillId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [Note] ntext
 );
 
 CREATE TABLE [SpecialNotes] (
     [EmployeeId] int,
-    [SpecialNoteId] INTEGER PRIMARY KEY,
+    [SpecialNoteId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [Note] ntext
 );
 
 CREATE TABLE [Training] (
     [EmployeeId] int,
-    [TrainingId] INTEGER PRIMARY KEY,
+    [TrainingId] INTEGER PRIMARY KEY AUTOINCREMENT,
     [Note] ntext
 );

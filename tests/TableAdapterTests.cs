@@ -88,6 +88,11 @@ namespace NordeNo.Tests
             alan["LastName"] = "Turing";
             Assert.Equal(1, manager.UpdateAll(dataSet));
             Assert.Equal("Turing", database.Execute("SELECT [LastName] FROM [Employee] WHERE [EmployeeId] = @p0", 3));
+            database.Execute("DELETE FROM [Employee] WHERE [EmployeeId] = @p0", 3);
+            SelnoFenDataSet.EmployeeRow edsger = dataSet.Employee.NewEmployeeRow();
+            dataSet.Employee.AddEmployeeRow(edsger);
+            Assert.Equal(1, manager.UpdateAll(dataSet));
+            Assert.Equal(4, edsger["EmployeeId"]);
             Assert.True(manager.EmployeeTableAdapter.Adapter.AcceptChangesDuringUpdate);
             Assert.Null(manager.EmployeeTableAdapter.Transaction);
         }
